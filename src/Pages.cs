@@ -14,6 +14,43 @@ namespace Custom_menu___Future_Order_Edit
 {
     public partial class Pages
     {
+private Manager _manager;
+
+public Pages(Manager manager)
+{
+this._manager = manager;
+}
+
+public RegisterPage Register
+{
+get { return new RegisterPage("https://orders.example/Applications/App/Core/Register.aspx", _manager.ActiveBrowser.Find); }
+}
+
+public ResetPassword3Page ResetPassword3
+{
+get { return new ResetPassword3Page("https://orders.example/Applications/App/Core/ResetPassword.aspx", _manager.ActiveBrowser.Find); }
+}
+
+public ResetPassword4Page ResetPassword4
+{
+get { return new ResetPassword4Page("https://orders.example/Applications/App/Core/ResetPassword.aspx", _manager.ActiveBrowser.Find); }
+}
+
+public ResetPassword5Page ResetPassword5
+{
+get { return new ResetPassword5Page("https://orders.example/Applications/App/Core/ResetPassword.aspx", _manager.ActiveBrowser.Find); }
+}
+
+public HttpsRtGalnovik0Page HttpsRtGalnovik0
+{
+get { return new HttpsRtGalnovik0Page("https://orders.example/Applications/App/Core/MyAccount.aspx", _manager.ActiveBrowser.Find); }
+}
+
+public HttpsRtGalnovik2Page HttpsRtGalnovik2
+{
+get { return new HttpsRtGalnovik2Page("https://orders.example/Applications/App/Core/ChangePassword.aspx", _manager.ActiveBrowser.Find); }
+}
+
 /// <summary>
 /// Each page property builds a new page object on every read, bound to the active browser's Find,
 /// so it always searches whatever that browser currently shows. The URL names one fixed order id; a
