@@ -43,10 +43,11 @@ namespace Custom_menu___Future_Order_Edit.Tests
         public void TextContentMatchesWholeTextOrWithCaretItsStartAndTheFirstMatchWins()
         {
             Find find = RulesPage();
-            IElement signIn = new Pages.SignInPage(Rules, find).SignInTableCell.Element;
+            Pages.SignInPage page = new Pages.SignInPage(Rules, find);
+            IElement signIn = page.SignInTableCell.Element;
             Assert.Equal(" Sign In", signIn.PreviousElementSibling.TextContent);
             Assert.Equal("Sign In", signIn.NextElementSibling.TextContent);
-            Assert.Equal("p", new Pages.SignInPage(Rules, find).CreatingAnPTag.Element.LocalName);
+            Assert.Equal("p", page.CreatingAnPTag.Element.LocalName);
             Assert.Equal("$1.32", new Pages.BRARITIAQuavivoEmail6Page(Rules, find).x132Span.Element.TextContent);
         }
 
