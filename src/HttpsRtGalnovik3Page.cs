@@ -163,9 +163,8 @@ namespace Custom_menu___Future_Order_Edit
                 // holds right now.
                 get
                 {
-                    // The part after "|" is a second, alternative search: when the ctl05 edit
-                    // button id is missing, the eighth td on the page (index 7, counted from zero)
-                    // is taken instead.
+                    // The part after "|" searches inside the ctl05 edit button found before it,
+                    // and takes the eighth td there (index 7, counted from zero).
                     return Get<ArtOfTest.WebAii.Controls.HtmlControls.HtmlTableCell>(new string[] {
                                 "id=ctl00_ContentPlaceHolder1_PaymentTypesRepeater_ctl05_EditButton",
                                 "|",
@@ -281,8 +280,8 @@ namespace Custom_menu___Future_Order_Edit
                 // Each access repeats the lookup against the current page.
                 get
                 {
-                    // The ctl02 row is the third item of the repeater; if that id is not found,
-                    // the fifth td (index 4) is used instead.
+                    // The ctl02 row is the third item of the repeater; the fifth td (index 4)
+                    // inside its edit button is taken.
                     return Get<ArtOfTest.WebAii.Controls.HtmlControls.HtmlTableCell>(new string[] {
                                 "id=ctl00_ContentPlaceHolder1_PaymentTypesRepeater_ctl02_EditButton",
                                 "|",
@@ -298,8 +297,8 @@ namespace Custom_menu___Future_Order_Edit
                 // The delete cell is located again on each read.
                 get
                 {
-                    // This uses the same td:4 alternative as EditTableCell0, so when neither
-                    // button id is present, both properties return the same cell.
+                    // This takes the same td:4 as EditTableCell0, but inside the delete button, so
+                    // the two properties return different cells.
                     return Get<ArtOfTest.WebAii.Controls.HtmlControls.HtmlTableCell>(new string[] {
                                 "id=ctl00_ContentPlaceHolder1_PaymentTypesRepeater_ctl02_DeleteButton",
                                 "|",

@@ -1233,8 +1233,8 @@ namespace Custom_menu___Future_Order_Edit
             #endregion
             
             /// <summary>
-            /// Register0Page has no ExpressionDefinitions class and no Expressions property. Only
-            /// these direct properties exist for it.
+            /// Register0Page's find expressions for these properties are in its ExpressionDefinitions
+            /// class, in Register0Page.cs, and its Expressions property returns them.
             /// </summary>
             public HtmlInputPassword PasswdPassword
             {

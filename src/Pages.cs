@@ -217,7 +217,7 @@ get { return Get<HtmlControl>("tagname=a", "id=ResetPasswordButton"); }
 public HtmlControl CreateMyTableCell
 {
 // The "|" splits the find into a chain: first the element whose id is RegisterLinkButton2, then
-// from there the fourth td by TagIndex. Changing either half alters which cell is returned, so
+// from there the fifth td by TagIndex. Changing either half alters which cell is returned, so
 // both must move together with the ExpressionDefinitions entry.
 get { return Get<HtmlControl>("id=RegisterLinkButton2", "|", "TagIndex=td:4"); }
 }
@@ -501,7 +501,7 @@ get { return Get<HtmlDiv>("TextContent=Weak", "tagname=div"); }
 
 public HtmlControl ChangePasswordTableCell
 {
-// The "|" chains two lookups: the submit button by id, then the fourth td counted by TagIndex from
+// The "|" chains two lookups: the submit button by id, then the fifth td counted by TagIndex from
 // that point. Keep this string identical to the matching ExpressionDefinitions entry so both
 // resolve the same cell.
 get { return Get<HtmlControl>("id=ctl00_ContentPlaceHolder1_SubmitButton", "|", "TagIndex=td:4"); }

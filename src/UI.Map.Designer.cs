@@ -1130,7 +1130,7 @@ namespace Custom_menu___Future_Order_Edit
         
         private Pages _pages;
 
-        private string dateString = DateTime.Now.ToString("ddMMyyssfff");
+        private string dateString = DateTime.Now.ToString("ddMMyyHHmmssfff");
         
         public Pages Pages
         {

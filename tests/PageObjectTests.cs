@@ -103,5 +103,14 @@ namespace Custom_menu___Future_Order_Edit.Tests
             Assert.Equal("Roasted Veggie", page.FrameMainFrame.RoastedVeggieLink.Element.TextContent);
             Assert.Throws<InvalidOperationException>(() => page.FrameMainFrame2);
         }
+
+        [Fact]
+        public void LinkWithoutTargetOpensInItsOwnBrowserBesideAnUnnamedFrame()
+        {
+            const string url = "http://rules.example/frames.aspx";
+            Find find = Open(Path.Combine(AppContext.BaseDirectory, "site"), url).Find;
+            new Pages.OnlineOrderingMenuPage(url, find).PrivacyLink.MouseClick();
+            Assert.Equal("p", new Pages.SignInPage(url, find).CreatingAnPTag.Element.LocalName);
+        }
     }
 }

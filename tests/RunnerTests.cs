@@ -36,7 +36,8 @@ namespace Custom_menu___Future_Order_Edit.Tests
         public void CreateNewAccountEntersOneUniqueEmailInBothFields()
         {
             RunPassing("C40039_Create_new_account", "Register.aspx");
-            Assert.Matches(@"^tester\d{11}@gmail\.com$", Value("EmailId"));
+            string stamp = Regex.Match(Value("EmailId"), @"^tester(\d{15})@gmail\.com$").Groups[1].Value;
+            Assert.InRange(DateTime.ParseExact(stamp, "ddMMyyHHmmssfff", null), DateTime.Now.AddMinutes(-1), DateTime.Now);
             Assert.Equal(Value("EmailId"), Value("ConfirmEmail"));
         }
 

@@ -116,7 +116,7 @@ namespace ArtOfTest.WebAii.Core
 
         internal Browser Named(string name)
         {
-            return _frames.FirstOrDefault(frame => frame.FrameElement.GetAttribute("name") == name);
+            return _frames.FirstOrDefault(frame => name != null && frame.FrameElement.GetAttribute("name") == name);
         }
     }
 

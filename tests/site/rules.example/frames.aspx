@@ -1,0 +1,6 @@
+<html>
+<body>
+<iframe src="rules.aspx"></iframe>
+<a href="rules.aspx">Privacy</a>
+</body>
+</html>
