@@ -55,7 +55,9 @@ namespace Custom_menu___Future_Order_Edit.Tests
         public void BarSearchesInsideTheElementFoundBeforeItWithEitherSpellingOfTagIndex()
         {
             Find find = RulesPage();
-            Assert.Equal("Create My Account", new Pages.SignInPage(Rules, find).CreateMyTableCell.Element.TextContent);
+            Pages.SignInPage page = new Pages.SignInPage(Rules, find);
+            Assert.Equal("Create My Account", page.CreateMyTableCell.Element.TextContent);
+            Assert.Same(page.CreateMyTableCell.Element, find.ByExpression(page.Expressions.CreateMyTableCell));
             Assert.Equal("Reset Password", new Pages.ResetPassword0Page(Rules, find).ResetPasswordTableCell.Element.TextContent);
         }
 
@@ -79,14 +81,6 @@ namespace Custom_menu___Future_Order_Edit.Tests
             Pages.SignInPage page = new Pages.SignInPage(Rules, RulesPage());
             Assert.Contains("id=Message, tagname=span", Assert.Throws<InvalidOperationException>(() => page.MessageSpan).Message);
             Assert.Contains("tagname=input, id=pword", Assert.Throws<InvalidOperationException>(() => page.PwordPassword).Message);
-        }
-
-        [Fact]
-        public void ExpressionDefinitionFindsTheElementItsGetterFinds()
-        {
-            Find find = RulesPage();
-            Pages.SignInPage page = new Pages.SignInPage(Rules, find);
-            Assert.Same(page.CreateMyTableCell.Element, find.ByExpression(page.Expressions.CreateMyTableCell));
         }
 
         [Fact]
