@@ -213,7 +213,7 @@ namespace Custom_menu___Future_Order_Edit {
             // reformatting by the site, such as padding or adding a suffix, fails the assert. The
             // expected value is the stored random zip, not the '30326' shown in the step
             // description.
-            Assert.IsTrue(CompareUtils.StringCompare(this.Pages.HttpsRtGalnovik0.ContentPlaceHolder1ZipText.Value, ((object)(this.GetExtractedValue("randomZip"))).ToString(), ArtOfTest.Common.StringCompareType.Exact));
+            Assert.IsTrue(CompareUtils.StringCompare(this.Pages.HttpsRtGalnovik0.ContentPlaceHolder1ZipText.Value, this.GetExtractedValue("randomZip").ToString(), ArtOfTest.Common.StringCompareType.Exact));
         }
         #endregion
     }
@@ -267,7 +267,7 @@ namespace Custom_menu___Future_Order_Edit {
             // The compare is an Exact string match against the dashed text that was entered. If
             // the site strips the dashes or reformats the number, for example to "(482) 117-6093",
             // the step fails.
-            Assert.IsTrue(CompareUtils.StringCompare(this.Pages.HttpsRtGalnovik0.ContentPlaceHolder1MobilePhoneText.Value, ((object)(this.GetExtractedValue("randomPhone"))).ToString(), ArtOfTest.Common.StringCompareType.Exact));
+            Assert.IsTrue(CompareUtils.StringCompare(this.Pages.HttpsRtGalnovik0.ContentPlaceHolder1MobilePhoneText.Value, this.GetExtractedValue("randomPhone").ToString(), ArtOfTest.Common.StringCompareType.Exact));
         }
         #endregion
     }
